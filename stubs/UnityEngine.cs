@@ -19,7 +19,7 @@ public class MonoBehaviour
     public object[] components;
     public T GetComponent<T>() => (T)System.Array.Find(components, component => component is T);
 
-    // Calls the script's method, private too, as the engine calls Start, Update and OnCollisionEnter.
+    // Calls the script's own method, private too, as the engine does.
     public void SendMessage(string methodName, params object[] arguments) =>
         GetType().GetMethod(methodName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, arguments);
 }
